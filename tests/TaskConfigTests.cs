@@ -49,5 +49,24 @@ namespace DataContractTests
 				}
 			}
 		}
+
+		[Fact]
+		public void AutomationObjectsMappingGivesItemIdAndSurrogateText()
+		{
+			var itemId = new Guid("aaaaaaaa-0000-0000-0000-000000000001");
+			var surrogate = new Guid("bbbbbbbb-0000-0000-0000-000000000002");
+			var stringMapping = new[] { Tuple.Create(itemId, "surrogate-1") };
+			var guidMapping = new[] { Tuple.Create(itemId, surrogate) };
+
+			Assert.Same(stringMapping, new GetAutomationObjectsConfig("user", "secret", "project-1", "/workspace", "event-1", stringMapping).EventItemIdToSurrogateMappingInternal);
+
+			var config = new GetAutomationObjectsConfig("user", "secret", "project-1", "/workspace", "event-1", guidMapping);
+			var copy = JsonConvert.DeserializeObject<GetAutomationObjectsConfig>(JsonConvert.SerializeObject(config));
+			var expected = new[] { Tuple.Create(itemId, "bbbbbbbb-0000-0000-0000-000000000002") };
+			Assert.Equal(expected, config.EventItemIdToSurrogateMappingInternal);
+			Assert.Equal(expected, copy.EventItemIdToSurrogateMappingInternal);
+
+			Assert.Throws<ArgumentNullException>(() => new GetAutomationObjectsConfig().EventItemIdToSurrogateMappingInternal);
+		}
 	}
 }

@@ -67,6 +67,6 @@ namespace ToscaAutomationObjectServiceDataContract.TcApiExecutor.Request
 		/// If both are null, reading this throws ArgumentNullException from Select.
 		/// </summary>
 		public Tuple<Guid, string>[] EventItemIdToSurrogateMappingInternal => EventItemIdToSurrogateMappingString ?? EventItemIdToSurrogateMapping.Select(
-			x => new Tuple<Guid, string>(x.Item1, x.Item1.ToString())).ToArray();
+			x => new Tuple<Guid, string>(x.Item1, x.Item2.ToString())).ToArray();
 	}
 }
