@@ -20,8 +20,7 @@ namespace ToscaAutomationObjectServiceDataContract.Helpers
 		/// </summary>
 		public string GetDirectoryName(string path)
 		{
-			var dirInfo = new DirectoryInfo(path);
-			return dirInfo.Name;
+			return new DirectoryInfo(path).Name;
 		}
 
 		public string GetFileName(string path)
